@@ -12,9 +12,9 @@ public class GlobalKeys : MonoBehaviour {
 		if(Input.GetMouseButtonDown(0)) {
 			print("roll a die!");
 			// Looked up by name on each click; without this object the next line throws.
-			GameObject cube=GameObject.Find("d20 dice");
+			GameObject dice=GameObject.Find("d20 dice");
 			
-			DiceBehaviour db=cube.GetComponent<DiceBehaviour>();
+			DiceBehaviour db=dice.GetComponent<DiceBehaviour>();
 			
 			db.Roll();
 		}
